@@ -12,8 +12,6 @@ namespace Enraged_Closed_BETA_Launcher
         public ActivateAccount()
         {
             InitializeComponent();
-            Properties.Settings.Default.keepLoggedin = false;
-            Properties.Settings.Default.Save();
             panelConfirmDelete.Visible = false;
         }
 

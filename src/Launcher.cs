@@ -24,11 +24,8 @@ namespace Enraged_Closed_BETA_Launcher
         public static extern bool ReleaseCapture();
         #endregion
 
-        private string constring = "server=mysql4.gear.host;password=<password>;" +
-            "persistsecurityinfo=True;user id=betakeysdb;database=betakeysdb";
-        private string constringuser = "server=mysql4.gear.host;" +
-            "user id=enragedcommunity;password=<password>;" +
-            "persistsecurityinfo=True;database=enragedcommunity";
+        private string constring = Properties.Settings.Default.betakeysdbConnectionString;
+        private string constringuser = Properties.Settings.Default.enragedcommunityConnectionString;
         private Label header1;
         private PictureBox enragedLogo;
         private Label informer1;
@@ -342,15 +339,15 @@ namespace Enraged_Closed_BETA_Launcher
                             myCommand.Dispose();
                         } else
                         {
-  
+                            Properties.Settings.Default.keepLoggedin = false;
+                            Properties.Settings.Default.Save();
                             func.sendActivationKey(Properties.Settings.Default.comUserEmail, Properties.Settings.Default.comUsername, Properties.Settings.Default.comPassword);
-                            acc.ShowDialog();
-
 
                             errorLog erlog = new errorLog("Your account is not activated yet please enter your activation key " +
                                 "that we sent to your e-mail address " +
                                 "to the following page.");
                             erlog.ShowDialog();
+                            acc.ShowDialog();
 
                             myCon.Close();
                             myCon.Dispose();

@@ -48,7 +48,6 @@ namespace Enraged_Closed_BETA_Launcher
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "BETA Launcher";
-            this.TopMost = true;
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxLogo)).EndInit();
             this.ResumeLayout(false);
 

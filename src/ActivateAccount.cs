@@ -68,9 +68,16 @@ namespace Enraged_Closed_BETA_Launcher
 
         private void label2_Click(object sender, EventArgs e)
         {
-            if (textBoxReEnterPassword.Text == Properties.Settings.Default.comPassword)
+            if (UserFunctions.HashPassword(Properties.Settings.Default.comUserEmail, textBoxReEnterPassword.Text) == Properties.Settings.Default.comPassword)
             {
                 func.DeleteAccount(Properties.Settings.Default.comUserEmail);
+                panelConfirmDelete.Visible = false;
+                this.Close();
+            }
+            else
+            {
+                errorLog error = new errorLog("Incorrect Password!");
+                error.ShowDialog();
             }
         }
 

@@ -319,7 +319,8 @@ namespace Enraged_Closed_BETA_Launcher
 
                     MySqlDataReader myReader = myCommand.ExecuteReader();
 
-                    if (myReader.Read())
+                    if (myReader.Read() && UserFunctions.HashPassword(Properties.Settings.Default.comUserEmail,
+                        myReader["comuserPassword"].ToString()) == Properties.Settings.Default.comPassword)
                     {
                         if (myReader["comuserIsVerified"].ToString() == "yes")
                         {
@@ -359,6 +360,7 @@ namespace Enraged_Closed_BETA_Launcher
                         }
                     }
                 }
+                myCon.Close();
             }
         }
 

@@ -2,6 +2,8 @@ using System;
 using System.Linq;
 using System.Net.Mail;
 using System.Net.NetworkInformation;
+using System.Security.Cryptography;
+using System.Text;
 using MySql.Data.MySqlClient;
 
 namespace Enraged_Closed_BETA_Launcher
@@ -49,10 +51,20 @@ namespace Enraged_Closed_BETA_Launcher
             mail.To.Add(email);
             mail.Subject = "Your activation key";
             mail.Body = "Hello " + username + ",\r\n\r\nyour activation key is " + key + ".\r\n\r\n" +
-                "E-mail: " + email + "\r\nPassword: " + password;
+                "E-mail: " + email;
             SmtpClient client = new SmtpClient();
             client.Send(mail);
             mail.Dispose();
+        }
+
+        //what the settings keep in place of the password: a slow hash, salted with the e-mail address
+        public static string HashPassword(string email, string password)
+        {
+            using (SHA256 sha = SHA256.Create())
+            using (Rfc2898DeriveBytes hash = new Rfc2898DeriveBytes(password, sha.ComputeHash(Encoding.UTF8.GetBytes(email)), 10000))
+            {
+                return Convert.ToBase64String(hash.GetBytes(32));
+            }
         }
 
         public void ActivateAccount(string email)

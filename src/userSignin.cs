@@ -35,7 +35,7 @@ namespace Enraged_Closed_BETA_Launcher
             {
                 Properties.Settings.Default.comUserEmail = textBoxEmail.Text;
                 Properties.Settings.Default.comUsername = myReader["comuserName"].ToString();
-                Properties.Settings.Default.comPassword = textBoxPassword.Text;
+                Properties.Settings.Default.comPassword = UserFunctions.HashPassword(textBoxEmail.Text, textBoxPassword.Text);
                 Properties.Settings.Default.LoginSuccessfull = true;
                 Properties.Settings.Default.keepLoggedin = checkBoxKeepLoggedin.Checked;
                 Properties.Settings.Default.Save();

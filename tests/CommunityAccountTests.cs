@@ -117,20 +117,35 @@ public class CommunityAccountTests : LauncherTest
     public void KeepMeLoggedInSurvivesARestart(bool keep)
     {
         AddAccount("Ann", "ann@example.com", "yes");
+        AddAccount("Bob", "bob@example.com", "yes");
         Launcher launcher = Start();
         SignIn(launcher, "ann@example.com", "Secret1", keep);
+        Assert.NotEqual("Secret1", Settings.Default.comPassword);
         launcher.Close();
         Settings.Default.Reload();
 
         launcher = Start();
         Assert.Equal(keep, Find(launcher, "panelLoggedUser").Visible);
         Assert.Equal(!keep, Find(launcher, "panelSignIn").Visible);
+
+        // a settings file pointed at another account does not sign it in
+        launcher.Close();
+        Settings.Default.comUserEmail = "bob@example.com";
+        Settings.Default.LoginSuccessfull = Settings.Default.keepLoggedin = true;
+        Settings.Default.Save();
+        Assert.False(Find(Start(), "panelLoggedUser").Visible);
     }
 
     [Fact]
     public void ActivationDialogDeletesAccountOrCancels()
     {
         AddAccount("Ann", "ann@example.com", "no");
+        onActivate = acc => Click(acc, "labelCancelButton");
+        Launcher launcher = Start();
+        SignIn(launcher, "ann@example.com", "Secret1");
+        Assert.Equal("", Settings.Default.comUserEmail);
+        Assert.False(Find(launcher, "panelLoggedUser").Visible);
+
         onActivate = acc =>
         {
             Control confirm = Find(acc, "panelConfirmDelete");
@@ -141,16 +156,18 @@ public class CommunityAccountTests : LauncherTest
             Assert.False(confirm.Visible);
 
             Click(acc, "labelDeleteButton");
+            Find(acc, "textBoxReEnterPassword").Text = "secret1";
+            Click(acc, "labelDeleteConfirmButton");
+            Assert.Equal("Incorrect Password!", messages.Last());
+            Assert.Equal("no", Verified("ann@example.com"));
+
             Find(acc, "textBoxReEnterPassword").Text = "Secret1";
             Click(acc, "labelDeleteConfirmButton");
             Assert.Null(Verified("ann@example.com"));
-
-            Click(acc, "labelCancelButton");
             Assert.False(acc.Visible);
+            Assert.False(confirm.Visible);
         };
-        Launcher launcher = Start();
         SignIn(launcher, "ann@example.com", "Secret1");
-        Assert.Equal("", Settings.Default.comUserEmail);
         Assert.False(Find(launcher, "panelLoggedUser").Visible);
     }
 }

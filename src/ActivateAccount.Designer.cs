@@ -164,7 +164,7 @@ namespace Enraged_Closed_BETA_Launcher
             this.labelDeleteConfirmButton.TabIndex = 6;
             this.labelDeleteConfirmButton.Text = "DELETE";
             this.labelDeleteConfirmButton.TextAlign = System.Drawing.ContentAlignment.TopCenter;
-            this.labelDeleteConfirmButton.Click += new System.EventHandler(this.label2_Click);
+            this.labelDeleteConfirmButton.Click += new System.EventHandler(this.labelDeleteConfirmButton_Click);
             this.labelDeleteConfirmButton.MouseEnter += new System.EventHandler(this.buttonEnter_MouseEnter);
             this.labelDeleteConfirmButton.MouseLeave += new System.EventHandler(this.buttonLeave_MouseLeave);
             // 

@@ -66,7 +66,7 @@ namespace Enraged_Closed_BETA_Launcher
             button.ForeColor = System.Drawing.Color.White;
         }
 
-        private void label2_Click(object sender, EventArgs e)
+        private void labelDeleteConfirmButton_Click(object sender, EventArgs e)
         {
             if (UserFunctions.HashPassword(Properties.Settings.Default.comUserEmail, textBoxReEnterPassword.Text) == Properties.Settings.Default.comPassword)
             {

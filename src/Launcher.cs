@@ -83,8 +83,7 @@ namespace Enraged_Closed_BETA_Launcher
             
             Assembly assembly = Assembly.GetExecutingAssembly();
             FileVersionInfo fileVersionInfo = FileVersionInfo.GetVersionInfo(assembly.Location);
-            string productVersion2 = fileVersionInfo.FileVersion;
-            version.Text = productVersion2;
+            version.Text = fileVersionInfo.FileVersion;
 
             
             if (func.IsKeyOwner(Properties.Settings.Default.enteredKey)) {
@@ -308,9 +307,7 @@ namespace Enraged_Closed_BETA_Launcher
                 MySqlDataAdapter dataAdapter = new MySqlDataAdapter(mySqlCommand1);
                 dataAdapter.Fill(ds);
 
-                int i = ds.Tables[0].Rows.Count;
-
-                if (i > 0)
+                if (ds.Tables[0].Rows.Count > 0)
                 {
                     MySqlCommand myCommand = new MySqlCommand("select * from comusers where " +
                         "comuserEmail = @inputmail", myCon);
